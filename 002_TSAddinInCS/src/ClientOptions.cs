@@ -275,9 +275,9 @@ namespace TSAddinInCS
 
             // Stored as "True"/"False" so that Boolean.Parse can read it on load.
             r.SetPrintasImage(Convert.ToString(checkBoxPrintasImage.Checked));
-            // The resolution text is stored as the print-as-image value and read back through
-            // GetPrintasImageResolution on load.
-            r.SetPrintasImageColor(comboBoxPrintasImageResolution.Text);
+            // The resolution is stored under its own value, which load reads back through
+            // GetPrintasImageResolution.
+            r.SetPrintasImageResolution(comboBoxPrintasImageResolution.Text);
 
             // The engine is read back from the registry after saving, so frmMain matches what was
             // stored. The custom-reader branch below overrides it only when the file exists.
