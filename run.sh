@@ -21,7 +21,7 @@ case "$1" in
         env "ProgramFiles(x86)=$PWD/stubs/Program Files (x86)" mono 001_addreg/src/bin/Debug/net48/addreg.exe ;;
     dialog)
         dotnet build -v q -nologo -clp:NoSummary 002_TSAddinInCS/example
-        ${DISPLAY:+env} ${DISPLAY:-xvfb-run -a} mono 002_TSAddinInCS/example/bin/Debug/net48/ClientOptionsExample.exe ;;
+        ${DISPLAY:+env DISPLAY=}${DISPLAY:-xvfb-run -a} mono 002_TSAddinInCS/example/bin/Debug/net48/ClientOptionsExample.exe ;;
     *)
         echo "usage: run.sh test | addreg | dialog" >&2; exit 2 ;;
 esac

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.IO;
 using System.Threading;
 using System.Reflection;
@@ -74,8 +75,12 @@ namespace Tests
                 {
                     appPath.SetValue("", reader);
                 }
+                // Mono keeps each registry key that is opened and used in this table until it is closed.
+                Hashtable openKeys = (Hashtable)typeof(RegistryKey).Assembly.GetType("Microsoft.Win32.KeyHandler").GetField("key_to_handler", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                int opened = openKeys.Count;
                 using (ClientOptions dialog = Open())
                 {
+                    Assert.Equal(opened, openKeys.Count);
                     RadioButton adobe = Find<RadioButton>(dialog, "radioButtonAdobeReader");
                     Assert.True(adobe.Enabled);
                     adobe.Checked = true;

@@ -150,7 +150,7 @@ namespace TSAddinInCS
             try
             {
                 RegistryKey AdobeLocalMachine_SoftwarekORwow6432;
-                AdobeLocalMachine_SoftwarekORwow6432 = Registry.LocalMachine.OpenSubKey("Software").OpenSubKey("Adobe");
+                AdobeLocalMachine_SoftwarekORwow6432 = Registry.LocalMachine.OpenSubKey(@"Software\Adobe");
                 if (AdobeLocalMachine_SoftwarekORwow6432 == null)
                 {
                     // Falls back to the 32-bit view under Wow6432Node when the native Software key
@@ -161,9 +161,11 @@ namespace TSAddinInCS
                 if (AdobeLocalMachine_SoftwarekORwow6432 != null)
                 {
                     RegistryKey AdobeLocalMachine = AdobeLocalMachine_SoftwarekORwow6432.OpenSubKey("Acrobat Reader");
+                    AdobeLocalMachine_SoftwarekORwow6432.Close();
                     if (AdobeLocalMachine != null)
                     {
                        string[] AcrobatReaderVer= AdobeLocalMachine.GetSubKeyNames();
+                       AdobeLocalMachine.Close();
 
                        Console.WriteLine("The following version(s) of Acrobat Reader are installed: ");
                        foreach (var versionString in AcrobatReaderVer)
@@ -176,6 +178,7 @@ namespace TSAddinInCS
                               // GetValue("") reads the key's default value. If that value is
                               // absent, the path is null and File.Exists returns false.
                               adobefilepath  =(string)keypath.GetValue("");
+                              keypath.Close();
                            }
  
                            Console.WriteLine(versionString);
