@@ -17,11 +17,11 @@ case "$1" in
     test)
         xvfb-run -a dotnet test tests/Tests.csproj ;;
     addreg)
-        dotnet build -v q -nologo -clp:NoSummary 001_addreg/src
-        env "ProgramFiles(x86)=$PWD/stubs/Program Files (x86)" mono 001_addreg/src/bin/Debug/net48/addreg.exe ;;
+        dotnet build -v q -nologo -clp:NoSummary addreg/src
+        env "ProgramFiles(x86)=$PWD/stubs/Program Files (x86)" mono addreg/src/bin/Debug/net48/addreg.exe ;;
     dialog)
-        dotnet build -v q -nologo -clp:NoSummary 002_TSAddinInCS/example
-        ${DISPLAY:+env DISPLAY=}${DISPLAY:-xvfb-run -a} mono 002_TSAddinInCS/example/bin/Debug/net48/ClientOptionsExample.exe ;;
+        dotnet build -v q -nologo -clp:NoSummary TSAddinInCS/example
+        ${DISPLAY:+env DISPLAY=}${DISPLAY:-xvfb-run -a} mono TSAddinInCS/example/bin/Debug/net48/ClientOptionsExample.exe ;;
     *)
         echo "usage: run.sh test | addreg | dialog" >&2; exit 2 ;;
 esac
