@@ -38,7 +38,7 @@ namespace TSAddinInCS
             this.label2 = new System.Windows.Forms.Label();
             this.labelVersion = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonHelp = new System.Windows.Forms.Button();
             this.buttonCancel = new System.Windows.Forms.Button();
             this.buttonSave = new System.Windows.Forms.Button();
             this.groupBox1.SuspendLayout();
@@ -282,18 +282,18 @@ namespace TSAddinInCS
             this.pictureBox1.TabIndex = 13;
             this.pictureBox1.TabStop = false;
             // 
-            // button1
+            // buttonHelp
             // 
-            this.button1.Image = global::TSAddinInCS.Properties.Resources._1314790621_help;
-            this.button1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button1.Location = new System.Drawing.Point(463, 258);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(66, 30);
-            this.button1.TabIndex = 12;
-            this.button1.Text = "Help";
-            this.button1.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonHelp.Image = global::TSAddinInCS.Properties.Resources._1314790621_help;
+            this.buttonHelp.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonHelp.Location = new System.Drawing.Point(463, 258);
+            this.buttonHelp.Name = "buttonHelp";
+            this.buttonHelp.Size = new System.Drawing.Size(66, 30);
+            this.buttonHelp.TabIndex = 12;
+            this.buttonHelp.Text = "Help";
+            this.buttonHelp.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonHelp.UseVisualStyleBackColor = true;
+            this.buttonHelp.Click += new System.EventHandler(this.buttonHelp_Click);
             // 
             // buttonCancel
             // 
@@ -329,7 +329,7 @@ namespace TSAddinInCS
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.ClientSize = new System.Drawing.Size(536, 297);
             this.Controls.Add(this.pictureBox1);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.buttonHelp);
             this.Controls.Add(this.labelVersion);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.groupBox1);
@@ -375,7 +375,7 @@ namespace TSAddinInCS
         private System.Windows.Forms.ComboBox comboBoxPrintasImageResolution;
         private System.Windows.Forms.CheckBox checkBoxPrintasImage;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonHelp;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.CheckBox checkBoxdefaultPrintasInage;
     }

@@ -128,7 +128,7 @@ namespace TSAddinInCS
                
             }
             // These run last because setting Checked above fires the CheckedChanged handlers. The
-            // final enabled states are decided here, and line 125 overrides the resolution state
+            // final enabled states are decided here, and the last line overrides the resolution state
             // set earlier in the load.
             checkBoxFitToPage.Enabled = radioButtonDefault.Checked;
             checkBoxdefaultPrintasInage.Enabled = radioButtonDefault.Checked;
@@ -149,23 +149,23 @@ namespace TSAddinInCS
             
             try
             {
-                RegistryKey AdobeLocalMachine_SoftwarekORwow6432;
-                AdobeLocalMachine_SoftwarekORwow6432 = Registry.LocalMachine.OpenSubKey(@"Software\Adobe");
-                if (AdobeLocalMachine_SoftwarekORwow6432 == null)
+                RegistryKey adobeKey;
+                adobeKey = Registry.LocalMachine.OpenSubKey(@"Software\Adobe");
+                if (adobeKey == null)
                 {
                     // Falls back to the 32-bit view under Wow6432Node when the native Software key
                     // has no Adobe entry.
-                    AdobeLocalMachine_SoftwarekORwow6432 = Registry.LocalMachine.OpenSubKey(@"Software\Wow6432Node\Adobe");
+                    adobeKey = Registry.LocalMachine.OpenSubKey(@"Software\Wow6432Node\Adobe");
                 }
 
-                if (AdobeLocalMachine_SoftwarekORwow6432 != null)
+                if (adobeKey != null)
                 {
-                    RegistryKey AdobeLocalMachine = AdobeLocalMachine_SoftwarekORwow6432.OpenSubKey("Acrobat Reader");
-                    AdobeLocalMachine_SoftwarekORwow6432.Close();
-                    if (AdobeLocalMachine != null)
+                    RegistryKey acrobatReaderKey = adobeKey.OpenSubKey("Acrobat Reader");
+                    adobeKey.Close();
+                    if (acrobatReaderKey != null)
                     {
-                       string[] AcrobatReaderVer= AdobeLocalMachine.GetSubKeyNames();
-                       AdobeLocalMachine.Close();
+                       string[] AcrobatReaderVer= acrobatReaderKey.GetSubKeyNames();
+                       acrobatReaderKey.Close();
 
                        Console.WriteLine("The following version(s) of Acrobat Reader are installed: ");
                        foreach (var versionString in AcrobatReaderVer)
@@ -317,11 +317,11 @@ namespace TSAddinInCS
 
         private void buttonBrowse_Click(object sender, EventArgs e)
         {
-           Thread performprint = new Thread(new ThreadStart(ofd));
+           Thread browseperform = new Thread(new ThreadStart(ofd));
            // The file dialog is shown on its own thread, which must be STA or the common dialog
            // cannot start; the chosen path comes back through changetextbox.
-           performprint.ApartmentState = ApartmentState.STA;
-           performprint.Start();
+           browseperform.ApartmentState = ApartmentState.STA;
+           browseperform.Start();
         }
 
 
@@ -334,14 +334,14 @@ namespace TSAddinInCS
                changetextbox(openFileDialog1.FileName);
             }
         }
-        delegate void AddListBoxItemDelegate(Object item);
+        delegate void ChangeTextBoxDelegate(Object item);
        void changetextbox(object item)
         {
             // changetextbox is called from the browse thread, so the write is marshalled to the UI
             // thread that owns the text box.
             if (textBoxPdfViewer.InvokeRequired)
             {
-                textBoxPdfViewer.Invoke(new AddListBoxItemDelegate(changetextbox), new object[] {item });
+                textBoxPdfViewer.Invoke(new ChangeTextBoxDelegate(changetextbox), new object[] {item });
 
             }
             else
@@ -405,7 +405,7 @@ comboBoxPrintasImageResolution.Enabled = checkBoxPrintasImage.Checked;
 }
 #endregion
 
-       private void button1_Click(object sender, EventArgs e)
+       private void buttonHelp_Click(object sender, EventArgs e)
        {
            // Opening the browser on a separate thread keeps the dialog responsive. Any failure to
            // launch is ignored.
