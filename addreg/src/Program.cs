@@ -27,12 +27,12 @@ namespace addreg
         {
             // ProgramFiles(x86) exists only on 64-bit Windows, so the 32-bit Program Files folder
             // wins there; null means a 32-bit OS.
-            string environment = Environment.GetEnvironmentVariable("ProgramFiles(x86)");
-            if ( environment == null)
+            string programFilesX86 = Environment.GetEnvironmentVariable("ProgramFiles(x86)");
+            if ( programFilesX86 == null)
             {
-              return Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles).ToString() +"\\QuaroRio\\TSPrint\\"  + file;
+              return Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) +"\\QuaroRio\\TSPrint\\"  + file;
             }
-            return environment + "\\QuaroRio\\TSPrint\\" + file;
+            return programFilesX86 + "\\QuaroRio\\TSPrint\\" + file;
         }
     }
 }
