@@ -6,8 +6,9 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb cups libcups2-dev gcc >/dev/null
 fi
-pgrep -x cupsd >/dev/null || cupsd
-until lpstat -r | grep -q "is running"; do sleep 1; done
+# A cupsd that was killed may linger as a zombie, so ask the scheduler itself whether it runs.
+lpstat -r | grep -q "is running" || cupsd
+timeout 60 sh -c 'until lpstat -r | grep -q "is running"; do sleep 1; done'
 for queue in Office_Laser Front_Desk; do
     lpstat -p "$queue" >/dev/null 2>&1 || lpadmin -p "$queue" -E -v file:///dev/null
 done
